@@ -69,6 +69,9 @@ namespace Android.Runtime {
 			return Vm.NewRef (o);
 		}
 
+		public static unsafe IntPtr StartCreateInstance (Type type, string jniCtorSignature, JValue* constructorParameters)
+			=> StartCreateInstance (type, jniCtorSignature);
+
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue[] constructorParameters)
 		{
 			var c = Vm.ClassFor (jniClassName);
@@ -88,6 +91,13 @@ namespace Android.Runtime {
 			var m = Vm.Method (o.Class, "<init>", jniCtorSignature, false);
 			var args = constructorParameters.Select (p => p is JValue v ? v : throw new ArgumentException ("JNI: constructor arguments must be JValues")).ToArray ();
 			Vm.Invoke (o, m, Args (m, args), o.Class);
+		}
+
+		public static unsafe void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters)
+		{
+			var o = Vm.Resolve (instance);
+			var m = Vm.Method (o.Class, "<init>", jniCtorSignature, false);
+			Vm.Invoke (o, m, Args (m, Copy (m, constructorParameters)), o.Class);
 		}
 
 		public static void FinishCreateInstance (IntPtr instance, IntPtr jclass, IntPtr constructorId, params JValue[] constructorParameters)

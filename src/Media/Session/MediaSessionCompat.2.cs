@@ -57,6 +57,38 @@ namespace Android.Support.V4.Media.Session {
 		protected MediaSessionCompat (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor_Landroid_content_Context_Ljava_lang_String_Landroid_content_ComponentName_Landroid_app_PendingIntent_;
+		[Register (".ctor", "(Landroid/content/Context;Ljava/lang/String;Landroid/content/ComponentName;Landroid/app/PendingIntent;)V", "")]
+		public unsafe MediaSessionCompat (global::Android.Content.Context context, string tag, global::Android.Content.ComponentName mbrComponent, global::Android.App.PendingIntent mbrIntent)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_tag = JNIEnv.NewString (tag);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (native_tag);
+				__args [2] = new JValue (mbrComponent);
+				__args [3] = new JValue (mbrIntent);
+				if (((object) this).GetType () != typeof (MediaSessionCompat)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/content/Context;Ljava/lang/String;Landroid/content/ComponentName;Landroid/app/PendingIntent;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Ljava/lang/String;Landroid/content/ComponentName;Landroid/app/PendingIntent;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Ljava_lang_String_Landroid_content_ComponentName_Landroid_app_PendingIntent_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Ljava_lang_String_Landroid_content_ComponentName_Landroid_app_PendingIntent_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Ljava/lang/String;Landroid/content/ComponentName;Landroid/app/PendingIntent;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Ljava_lang_String_Landroid_content_ComponentName_Landroid_app_PendingIntent_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Ljava_lang_String_Landroid_content_ComponentName_Landroid_app_PendingIntent_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_tag);
+			}
+		}
 
 		/// <summary>
 		/// Holds the wrapped delegate for the isActive callback; keeping it in a static field
@@ -367,8 +399,36 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 		static IntPtr id_addOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_;
+		[Register ("addOnActiveChangeListener", "(Landroid/support/v4/media/session/MediaSessionCompat$OnActiveChangeListener;)V", "GetAddOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_Handler")]
+		public virtual unsafe void AddOnActiveChangeListener (global::Android.Support.V4.Media.Session.MediaSessionCompat.IOnActiveChangeListener listener)
+		{
+			if (id_addOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_ == IntPtr.Zero)
+				id_addOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_ = JNIEnv.GetMethodID (class_ref, "addOnActiveChangeListener", "(Landroid/support/v4/media/session/MediaSessionCompat$OnActiveChangeListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_addOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addOnActiveChangeListener", "(Landroid/support/v4/media/session/MediaSessionCompat$OnActiveChangeListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_obtain_Landroid_content_Context_Ljava_lang_Object_;
+		[Register ("obtain", "(Landroid/content/Context;Ljava/lang/Object;)Landroid/support/v4/media/session/MediaSessionCompat;", "")]
+		public static unsafe global::Android.Support.V4.Media.Session.MediaSessionCompat Obtain (global::Android.Content.Context context, global::Java.Lang.Object mediaSession)
+		{
+			if (id_obtain_Landroid_content_Context_Ljava_lang_Object_ == IntPtr.Zero)
+				id_obtain_Landroid_content_Context_Ljava_lang_Object_ = JNIEnv.GetStaticMethodID (class_ref, "obtain", "(Landroid/content/Context;Ljava/lang/Object;)Landroid/support/v4/media/session/MediaSessionCompat;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (mediaSession);
+				return global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.Session.MediaSessionCompat> (JNIEnv.CallStaticObjectMethod  (class_ref, id_obtain_Landroid_content_Context_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_release;
 #pragma warning disable 0169
@@ -434,6 +494,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 		static IntPtr id_removeOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_;
+		[Register ("removeOnActiveChangeListener", "(Landroid/support/v4/media/session/MediaSessionCompat$OnActiveChangeListener;)V", "GetRemoveOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_Handler")]
+		public virtual unsafe void RemoveOnActiveChangeListener (global::Android.Support.V4.Media.Session.MediaSessionCompat.IOnActiveChangeListener listener)
+		{
+			if (id_removeOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_ == IntPtr.Zero)
+				id_removeOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_ = JNIEnv.GetMethodID (class_ref, "removeOnActiveChangeListener", "(Landroid/support/v4/media/session/MediaSessionCompat$OnActiveChangeListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_removeOnActiveChangeListener_Landroid_support_v4_media_session_MediaSessionCompat_OnActiveChangeListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "removeOnActiveChangeListener", "(Landroid/support/v4/media/session/MediaSessionCompat$OnActiveChangeListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_sendSessionEvent_Ljava_lang_String_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -459,6 +534,24 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 		static IntPtr id_sendSessionEvent_Ljava_lang_String_Landroid_os_Bundle_;
+		[Register ("sendSessionEvent", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetSendSessionEvent_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void SendSessionEvent (string evt, global::Android.OS.Bundle extras)
+		{
+			if (id_sendSessionEvent_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_sendSessionEvent_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "sendSessionEvent", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+			IntPtr native_evt = JNIEnv.NewString (evt);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_evt);
+				__args [1] = new JValue (extras);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_sendSessionEvent_Ljava_lang_String_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendSessionEvent", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_evt);
+			}
+		}
 
 		static Delegate cb_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_;
 #pragma warning disable 0169
@@ -482,6 +575,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 		static IntPtr id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_;
+		[Register ("setCallback", "(Landroid/support/v4/media/session/MediaSessionCompat$Callback;)V", "GetSetCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Handler")]
+		public virtual unsafe void SetCallback (global::Android.Support.V4.Media.Session.MediaSessionCompat.Callback callback)
+		{
+			if (id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_ == IntPtr.Zero)
+				id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_ = JNIEnv.GetMethodID (class_ref, "setCallback", "(Landroid/support/v4/media/session/MediaSessionCompat$Callback;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (callback);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCallback", "(Landroid/support/v4/media/session/MediaSessionCompat$Callback;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Landroid_os_Handler_;
 #pragma warning disable 0169
@@ -506,6 +614,22 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 		static IntPtr id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Landroid_os_Handler_;
+		[Register ("setCallback", "(Landroid/support/v4/media/session/MediaSessionCompat$Callback;Landroid/os/Handler;)V", "GetSetCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Landroid_os_Handler_Handler")]
+		public virtual unsafe void SetCallback (global::Android.Support.V4.Media.Session.MediaSessionCompat.Callback callback, global::Android.OS.Handler handler)
+		{
+			if (id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Landroid_os_Handler_ == IntPtr.Zero)
+				id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Landroid_os_Handler_ = JNIEnv.GetMethodID (class_ref, "setCallback", "(Landroid/support/v4/media/session/MediaSessionCompat$Callback;Landroid/os/Handler;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (callback);
+				__args [1] = new JValue (handler);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Landroid_os_Handler_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCallback", "(Landroid/support/v4/media/session/MediaSessionCompat$Callback;Landroid/os/Handler;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setExtras_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -529,6 +653,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 		static IntPtr id_setExtras_Landroid_os_Bundle_;
+		[Register ("setExtras", "(Landroid/os/Bundle;)V", "GetSetExtras_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void SetExtras (global::Android.OS.Bundle extras)
+		{
+			if (id_setExtras_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_setExtras_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "setExtras", "(Landroid/os/Bundle;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (extras);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setExtras_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtras", "(Landroid/os/Bundle;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setFlags_I;
 #pragma warning disable 0169
@@ -552,6 +691,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 		static IntPtr id_setFlags_I;
+		[Register ("setFlags", "(I)V", "GetSetFlags_IHandler")]
+		public virtual unsafe void SetFlags (int flags)
+		{
+			if (id_setFlags_I == IntPtr.Zero)
+				id_setFlags_I = JNIEnv.GetMethodID (class_ref, "setFlags", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (flags);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setFlags_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFlags", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setMediaButtonReceiver_Landroid_app_PendingIntent_;
 #pragma warning disable 0169
@@ -575,6 +729,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 		static IntPtr id_setMediaButtonReceiver_Landroid_app_PendingIntent_;
+		[Register ("setMediaButtonReceiver", "(Landroid/app/PendingIntent;)V", "GetSetMediaButtonReceiver_Landroid_app_PendingIntent_Handler")]
+		public virtual unsafe void SetMediaButtonReceiver (global::Android.App.PendingIntent mbr)
+		{
+			if (id_setMediaButtonReceiver_Landroid_app_PendingIntent_ == IntPtr.Zero)
+				id_setMediaButtonReceiver_Landroid_app_PendingIntent_ = JNIEnv.GetMethodID (class_ref, "setMediaButtonReceiver", "(Landroid/app/PendingIntent;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (mbr);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setMediaButtonReceiver_Landroid_app_PendingIntent_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMediaButtonReceiver", "(Landroid/app/PendingIntent;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setMetadata_Landroid_support_v4_media_MediaMetadataCompat_;
 #pragma warning disable 0169
@@ -598,6 +767,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 		static IntPtr id_setMetadata_Landroid_support_v4_media_MediaMetadataCompat_;
+		[Register ("setMetadata", "(Landroid/support/v4/media/MediaMetadataCompat;)V", "GetSetMetadata_Landroid_support_v4_media_MediaMetadataCompat_Handler")]
+		public virtual unsafe void SetMetadata (global::Android.Support.V4.Media.MediaMetadataCompat metadata)
+		{
+			if (id_setMetadata_Landroid_support_v4_media_MediaMetadataCompat_ == IntPtr.Zero)
+				id_setMetadata_Landroid_support_v4_media_MediaMetadataCompat_ = JNIEnv.GetMethodID (class_ref, "setMetadata", "(Landroid/support/v4/media/MediaMetadataCompat;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (metadata);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setMetadata_Landroid_support_v4_media_MediaMetadataCompat_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMetadata", "(Landroid/support/v4/media/MediaMetadataCompat;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setPlaybackState_Landroid_support_v4_media_session_PlaybackStateCompat_;
 #pragma warning disable 0169
@@ -621,6 +805,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 		static IntPtr id_setPlaybackState_Landroid_support_v4_media_session_PlaybackStateCompat_;
+		[Register ("setPlaybackState", "(Landroid/support/v4/media/session/PlaybackStateCompat;)V", "GetSetPlaybackState_Landroid_support_v4_media_session_PlaybackStateCompat_Handler")]
+		public virtual unsafe void SetPlaybackState (global::Android.Support.V4.Media.Session.PlaybackStateCompat state)
+		{
+			if (id_setPlaybackState_Landroid_support_v4_media_session_PlaybackStateCompat_ == IntPtr.Zero)
+				id_setPlaybackState_Landroid_support_v4_media_session_PlaybackStateCompat_ = JNIEnv.GetMethodID (class_ref, "setPlaybackState", "(Landroid/support/v4/media/session/PlaybackStateCompat;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (state);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setPlaybackState_Landroid_support_v4_media_session_PlaybackStateCompat_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPlaybackState", "(Landroid/support/v4/media/session/PlaybackStateCompat;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setPlaybackToLocal_I;
 #pragma warning disable 0169
@@ -643,6 +842,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 		static IntPtr id_setPlaybackToLocal_I;
+		[Register ("setPlaybackToLocal", "(I)V", "GetSetPlaybackToLocal_IHandler")]
+		public virtual unsafe void SetPlaybackToLocal (int stream)
+		{
+			if (id_setPlaybackToLocal_I == IntPtr.Zero)
+				id_setPlaybackToLocal_I = JNIEnv.GetMethodID (class_ref, "setPlaybackToLocal", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (stream);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setPlaybackToLocal_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPlaybackToLocal", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setPlaybackToRemote_Landroid_support_v4_media_VolumeProviderCompat_;
 #pragma warning disable 0169
@@ -666,6 +880,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 		static IntPtr id_setPlaybackToRemote_Landroid_support_v4_media_VolumeProviderCompat_;
+		[Register ("setPlaybackToRemote", "(Landroid/support/v4/media/VolumeProviderCompat;)V", "GetSetPlaybackToRemote_Landroid_support_v4_media_VolumeProviderCompat_Handler")]
+		public virtual unsafe void SetPlaybackToRemote (global::Android.Support.V4.Media.VolumeProviderCompat volumeProvider)
+		{
+			if (id_setPlaybackToRemote_Landroid_support_v4_media_VolumeProviderCompat_ == IntPtr.Zero)
+				id_setPlaybackToRemote_Landroid_support_v4_media_VolumeProviderCompat_ = JNIEnv.GetMethodID (class_ref, "setPlaybackToRemote", "(Landroid/support/v4/media/VolumeProviderCompat;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (volumeProvider);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setPlaybackToRemote_Landroid_support_v4_media_VolumeProviderCompat_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPlaybackToRemote", "(Landroid/support/v4/media/VolumeProviderCompat;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setQueue_Ljava_util_List_;
 #pragma warning disable 0169
@@ -689,6 +918,23 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 		static IntPtr id_setQueue_Ljava_util_List_;
+		[Register ("setQueue", "(Ljava/util/List;)V", "GetSetQueue_Ljava_util_List_Handler")]
+		public virtual unsafe void SetQueue (global::System.Collections.Generic.IList<global::Android.Support.V4.Media.Session.MediaSessionCompat.QueueItem> queue)
+		{
+			if (id_setQueue_Ljava_util_List_ == IntPtr.Zero)
+				id_setQueue_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setQueue", "(Ljava/util/List;)V");
+			IntPtr native_queue = global::Android.Runtime.JavaList<global::Android.Support.V4.Media.Session.MediaSessionCompat.QueueItem>.ToLocalJniHandle (queue);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_queue);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setQueue_Ljava_util_List_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setQueue", "(Ljava/util/List;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_queue);
+			}
+		}
 
 		static Delegate cb_setQueueTitle_Ljava_lang_CharSequence_;
 #pragma warning disable 0169
@@ -726,6 +972,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 		static IntPtr id_setQueueTitle_Ljava_lang_CharSequence_;
+		[Register ("setQueueTitle", "(Ljava/lang/CharSequence;)V", "GetSetQueueTitle_Ljava_lang_CharSequence_Handler")]
+		public virtual unsafe void SetQueueTitle (global::Java.Lang.ICharSequence title)
+		{
+			if (id_setQueueTitle_Ljava_lang_CharSequence_ == IntPtr.Zero)
+				id_setQueueTitle_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "setQueueTitle", "(Ljava/lang/CharSequence;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (title);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setQueueTitle_Ljava_lang_CharSequence_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setQueueTitle", "(Ljava/lang/CharSequence;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setRatingType_I;
 #pragma warning disable 0169
@@ -747,6 +1008,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 		static IntPtr id_setRatingType_I;
+		[Register ("setRatingType", "(I)V", "GetSetRatingType_IHandler")]
+		public virtual unsafe void SetRatingType (int type)
+		{
+			if (id_setRatingType_I == IntPtr.Zero)
+				id_setRatingType_I = JNIEnv.GetMethodID (class_ref, "setRatingType", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (type);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setRatingType_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRatingType", "(I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setSessionActivity_Landroid_app_PendingIntent_;
 #pragma warning disable 0169
@@ -769,6 +1045,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 		static IntPtr id_setSessionActivity_Landroid_app_PendingIntent_;
+		[Register ("setSessionActivity", "(Landroid/app/PendingIntent;)V", "GetSetSessionActivity_Landroid_app_PendingIntent_Handler")]
+		public virtual unsafe void SetSessionActivity (global::Android.App.PendingIntent pi)
+		{
+			if (id_setSessionActivity_Landroid_app_PendingIntent_ == IntPtr.Zero)
+				id_setSessionActivity_Landroid_app_PendingIntent_ = JNIEnv.GetMethodID (class_ref, "setSessionActivity", "(Landroid/app/PendingIntent;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (pi);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSessionActivity_Landroid_app_PendingIntent_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSessionActivity", "(Landroid/app/PendingIntent;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Weak reference to the single IOnActiveChangeListenerImplementor behind ActiveChange. The
@@ -1184,6 +1475,20 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			IntPtr id_sendSessionEvent_Ljava_lang_String_Landroid_os_Bundle_;
+			public unsafe void SendSessionEvent (string p0, global::Android.OS.Bundle p1)
+			{
+				if (id_sendSessionEvent_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_sendSessionEvent_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "sendSessionEvent", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (p1);
+					JNIEnv.CallVoidMethod  (Handle, id_sendSessionEvent_Ljava_lang_String_Landroid_os_Bundle_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 
 		static Delegate cb_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Landroid_os_Handler_;
 #pragma warning disable 0169
@@ -1208,6 +1513,18 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			IntPtr id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Landroid_os_Handler_;
+			public unsafe void SetCallback (global::Android.Support.V4.Media.Session.MediaSessionCompat.Callback p0, global::Android.OS.Handler p1)
+			{
+				if (id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Landroid_os_Handler_ == IntPtr.Zero)
+					id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Landroid_os_Handler_ = JNIEnv.GetMethodID (class_ref, "setCallback", "(Landroid/support/v4/media/session/MediaSessionCompat$Callback;Landroid/os/Handler;)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (p0);
+					__args [1] = new JValue (p1);
+					JNIEnv.CallVoidMethod  (Handle, id_setCallback_Landroid_support_v4_media_session_MediaSessionCompat_Callback_Landroid_os_Handler_, __args);
+				} finally {
+				}
+			}
 
 		static Delegate cb_setExtras_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -1230,6 +1547,17 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			IntPtr id_setExtras_Landroid_os_Bundle_;
+			public unsafe void SetExtras (global::Android.OS.Bundle p0)
+			{
+				if (id_setExtras_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_setExtras_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "setExtras", "(Landroid/os/Bundle;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					JNIEnv.CallVoidMethod  (Handle, id_setExtras_Landroid_os_Bundle_, __args);
+				} finally {
+				}
+			}
 
 		static Delegate cb_setFlags_I;
 #pragma warning disable 0169
@@ -1252,6 +1580,17 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			IntPtr id_setFlags_I;
+			public unsafe void SetFlags (int p0)
+			{
+				if (id_setFlags_I == IntPtr.Zero)
+					id_setFlags_I = JNIEnv.GetMethodID (class_ref, "setFlags", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					JNIEnv.CallVoidMethod  (Handle, id_setFlags_I, __args);
+				} finally {
+				}
+			}
 
 		static Delegate cb_setMediaButtonReceiver_Landroid_app_PendingIntent_;
 #pragma warning disable 0169
@@ -1274,6 +1613,17 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			IntPtr id_setMediaButtonReceiver_Landroid_app_PendingIntent_;
+			public unsafe void SetMediaButtonReceiver (global::Android.App.PendingIntent p0)
+			{
+				if (id_setMediaButtonReceiver_Landroid_app_PendingIntent_ == IntPtr.Zero)
+					id_setMediaButtonReceiver_Landroid_app_PendingIntent_ = JNIEnv.GetMethodID (class_ref, "setMediaButtonReceiver", "(Landroid/app/PendingIntent;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					JNIEnv.CallVoidMethod  (Handle, id_setMediaButtonReceiver_Landroid_app_PendingIntent_, __args);
+				} finally {
+				}
+			}
 
 		static Delegate cb_setMetadata_Landroid_support_v4_media_MediaMetadataCompat_;
 #pragma warning disable 0169
@@ -1297,6 +1647,17 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			IntPtr id_setMetadata_Landroid_support_v4_media_MediaMetadataCompat_;
+			public unsafe void SetMetadata (global::Android.Support.V4.Media.MediaMetadataCompat p0)
+			{
+				if (id_setMetadata_Landroid_support_v4_media_MediaMetadataCompat_ == IntPtr.Zero)
+					id_setMetadata_Landroid_support_v4_media_MediaMetadataCompat_ = JNIEnv.GetMethodID (class_ref, "setMetadata", "(Landroid/support/v4/media/MediaMetadataCompat;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					JNIEnv.CallVoidMethod  (Handle, id_setMetadata_Landroid_support_v4_media_MediaMetadataCompat_, __args);
+				} finally {
+				}
+			}
 
 		static Delegate cb_setPlaybackState_Landroid_support_v4_media_session_PlaybackStateCompat_;
 #pragma warning disable 0169
@@ -1319,6 +1680,17 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			IntPtr id_setPlaybackState_Landroid_support_v4_media_session_PlaybackStateCompat_;
+			public unsafe void SetPlaybackState (global::Android.Support.V4.Media.Session.PlaybackStateCompat p0)
+			{
+				if (id_setPlaybackState_Landroid_support_v4_media_session_PlaybackStateCompat_ == IntPtr.Zero)
+					id_setPlaybackState_Landroid_support_v4_media_session_PlaybackStateCompat_ = JNIEnv.GetMethodID (class_ref, "setPlaybackState", "(Landroid/support/v4/media/session/PlaybackStateCompat;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					JNIEnv.CallVoidMethod  (Handle, id_setPlaybackState_Landroid_support_v4_media_session_PlaybackStateCompat_, __args);
+				} finally {
+				}
+			}
 
 		static Delegate cb_setPlaybackToLocal_I;
 #pragma warning disable 0169
@@ -1340,6 +1712,17 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			IntPtr id_setPlaybackToLocal_I;
+			public unsafe void SetPlaybackToLocal (int p0)
+			{
+				if (id_setPlaybackToLocal_I == IntPtr.Zero)
+					id_setPlaybackToLocal_I = JNIEnv.GetMethodID (class_ref, "setPlaybackToLocal", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					JNIEnv.CallVoidMethod  (Handle, id_setPlaybackToLocal_I, __args);
+				} finally {
+				}
+			}
 
 		static Delegate cb_setPlaybackToRemote_Landroid_support_v4_media_VolumeProviderCompat_;
 #pragma warning disable 0169
@@ -1363,6 +1746,17 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			IntPtr id_setPlaybackToRemote_Landroid_support_v4_media_VolumeProviderCompat_;
+			public unsafe void SetPlaybackToRemote (global::Android.Support.V4.Media.VolumeProviderCompat p0)
+			{
+				if (id_setPlaybackToRemote_Landroid_support_v4_media_VolumeProviderCompat_ == IntPtr.Zero)
+					id_setPlaybackToRemote_Landroid_support_v4_media_VolumeProviderCompat_ = JNIEnv.GetMethodID (class_ref, "setPlaybackToRemote", "(Landroid/support/v4/media/VolumeProviderCompat;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					JNIEnv.CallVoidMethod  (Handle, id_setPlaybackToRemote_Landroid_support_v4_media_VolumeProviderCompat_, __args);
+				} finally {
+				}
+			}
 
 		static Delegate cb_setQueue_Ljava_util_List_;
 #pragma warning disable 0169
@@ -1386,6 +1780,19 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			IntPtr id_setQueue_Ljava_util_List_;
+			public unsafe void SetQueue (global::System.Collections.Generic.IList<global::Android.Support.V4.Media.Session.MediaSessionCompat.QueueItem> p0)
+			{
+				if (id_setQueue_Ljava_util_List_ == IntPtr.Zero)
+					id_setQueue_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setQueue", "(Ljava/util/List;)V");
+				IntPtr native_p0 = global::Android.Runtime.JavaList<global::Android.Support.V4.Media.Session.MediaSessionCompat.QueueItem>.ToLocalJniHandle (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					JNIEnv.CallVoidMethod  (Handle, id_setQueue_Ljava_util_List_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 
 		static Delegate cb_setQueueTitle_Ljava_lang_CharSequence_;
 #pragma warning disable 0169
@@ -1409,6 +1816,17 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			IntPtr id_setQueueTitle_Ljava_lang_CharSequence_;
+			public unsafe void SetQueueTitle (global::Java.Lang.ICharSequence p0)
+			{
+				if (id_setQueueTitle_Ljava_lang_CharSequence_ == IntPtr.Zero)
+					id_setQueueTitle_Ljava_lang_CharSequence_ = JNIEnv.GetMethodID (class_ref, "setQueueTitle", "(Ljava/lang/CharSequence;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					JNIEnv.CallVoidMethod  (Handle, id_setQueueTitle_Ljava_lang_CharSequence_, __args);
+				} finally {
+				}
+			}
 
 		static Delegate cb_setRatingType_I;
 #pragma warning disable 0169
@@ -1430,6 +1848,17 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			IntPtr id_setRatingType_I;
+			public unsafe void SetRatingType (int p0)
+			{
+				if (id_setRatingType_I == IntPtr.Zero)
+					id_setRatingType_I = JNIEnv.GetMethodID (class_ref, "setRatingType", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					JNIEnv.CallVoidMethod  (Handle, id_setRatingType_I, __args);
+				} finally {
+				}
+			}
 
 		static Delegate cb_setSessionActivity_Landroid_app_PendingIntent_;
 #pragma warning disable 0169
@@ -1453,6 +1882,17 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			IntPtr id_setSessionActivity_Landroid_app_PendingIntent_;
+			public unsafe void SetSessionActivity (global::Android.App.PendingIntent p0)
+			{
+				if (id_setSessionActivity_Landroid_app_PendingIntent_ == IntPtr.Zero)
+					id_setSessionActivity_Landroid_app_PendingIntent_ = JNIEnv.GetMethodID (class_ref, "setSessionActivity", "(Landroid/app/PendingIntent;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+					JNIEnv.CallVoidMethod  (Handle, id_setSessionActivity_Landroid_app_PendingIntent_, __args);
+				} finally {
+				}
+			}
 
 		}
 		
@@ -1686,6 +2126,25 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_onCommand_Ljava_lang_String_Landroid_os_Bundle_Landroid_os_ResultReceiver_;
+			[Register ("onCommand", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/os/ResultReceiver;)V", "GetOnCommand_Ljava_lang_String_Landroid_os_Bundle_Landroid_os_ResultReceiver_Handler")]
+			public virtual unsafe void OnCommand (string command, global::Android.OS.Bundle extras, global::Android.OS.ResultReceiver cb)
+			{
+				if (id_onCommand_Ljava_lang_String_Landroid_os_Bundle_Landroid_os_ResultReceiver_ == IntPtr.Zero)
+					id_onCommand_Ljava_lang_String_Landroid_os_Bundle_Landroid_os_ResultReceiver_ = JNIEnv.GetMethodID (class_ref, "onCommand", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/os/ResultReceiver;)V");
+				IntPtr native_command = JNIEnv.NewString (command);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (native_command);
+					__args [1] = new JValue (extras);
+					__args [2] = new JValue (cb);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onCommand_Ljava_lang_String_Landroid_os_Bundle_Landroid_os_ResultReceiver_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCommand", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/os/ResultReceiver;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_command);
+				}
+			}
 
 			static Delegate cb_onCustomAction_Ljava_lang_String_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -1710,6 +2169,24 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_onCustomAction_Ljava_lang_String_Landroid_os_Bundle_;
+			[Register ("onCustomAction", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetOnCustomAction_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void OnCustomAction (string action, global::Android.OS.Bundle extras)
+			{
+				if (id_onCustomAction_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_onCustomAction_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCustomAction", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_action = JNIEnv.NewString (action);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_action);
+					__args [1] = new JValue (extras);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onCustomAction_Ljava_lang_String_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCustomAction", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_action);
+				}
+			}
 
 			static Delegate cb_onFastForward;
 #pragma warning disable 0169
@@ -1776,6 +2253,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_onMediaButtonEvent_Landroid_content_Intent_;
+			[Register ("onMediaButtonEvent", "(Landroid/content/Intent;)Z", "GetOnMediaButtonEvent_Landroid_content_Intent_Handler")]
+			public virtual unsafe bool OnMediaButtonEvent (global::Android.Content.Intent mediaButtonEvent)
+			{
+				if (id_onMediaButtonEvent_Landroid_content_Intent_ == IntPtr.Zero)
+					id_onMediaButtonEvent_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onMediaButtonEvent", "(Landroid/content/Intent;)Z");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (mediaButtonEvent);
+					if (((object) this).GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod  (Handle, id_onMediaButtonEvent_Landroid_content_Intent_, __args);
+					else
+						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onMediaButtonEvent", "(Landroid/content/Intent;)Z"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_onPause;
 #pragma warning disable 0169
@@ -1883,6 +2375,24 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_onPlayFromMediaId_Ljava_lang_String_Landroid_os_Bundle_;
+			[Register ("onPlayFromMediaId", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetOnPlayFromMediaId_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void OnPlayFromMediaId (string mediaId, global::Android.OS.Bundle extras)
+			{
+				if (id_onPlayFromMediaId_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_onPlayFromMediaId_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onPlayFromMediaId", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_mediaId = JNIEnv.NewString (mediaId);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_mediaId);
+					__args [1] = new JValue (extras);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onPlayFromMediaId_Ljava_lang_String_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPlayFromMediaId", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_mediaId);
+				}
+			}
 
 			static Delegate cb_onPlayFromSearch_Ljava_lang_String_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -1907,6 +2417,24 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_onPlayFromSearch_Ljava_lang_String_Landroid_os_Bundle_;
+			[Register ("onPlayFromSearch", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetOnPlayFromSearch_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void OnPlayFromSearch (string query, global::Android.OS.Bundle extras)
+			{
+				if (id_onPlayFromSearch_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_onPlayFromSearch_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onPlayFromSearch", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_query = JNIEnv.NewString (query);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_query);
+					__args [1] = new JValue (extras);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onPlayFromSearch_Ljava_lang_String_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPlayFromSearch", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_query);
+				}
+			}
 
 			static Delegate cb_onRewind;
 #pragma warning disable 0169
@@ -1969,6 +2497,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_onSeekTo_J;
+			[Register ("onSeekTo", "(J)V", "GetOnSeekTo_JHandler")]
+			public virtual unsafe void OnSeekTo (long pos)
+			{
+				if (id_onSeekTo_J == IntPtr.Zero)
+					id_onSeekTo_J = JNIEnv.GetMethodID (class_ref, "onSeekTo", "(J)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (pos);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onSeekTo_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSeekTo", "(J)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_onSetRating_Landroid_support_v4_media_RatingCompat_;
 #pragma warning disable 0169
@@ -1991,6 +2534,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_onSetRating_Landroid_support_v4_media_RatingCompat_;
+			[Register ("onSetRating", "(Landroid/support/v4/media/RatingCompat;)V", "GetOnSetRating_Landroid_support_v4_media_RatingCompat_Handler")]
+			public virtual unsafe void OnSetRating (global::Android.Support.V4.Media.RatingCompat rating)
+			{
+				if (id_onSetRating_Landroid_support_v4_media_RatingCompat_ == IntPtr.Zero)
+					id_onSetRating_Landroid_support_v4_media_RatingCompat_ = JNIEnv.GetMethodID (class_ref, "onSetRating", "(Landroid/support/v4/media/RatingCompat;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (rating);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onSetRating_Landroid_support_v4_media_RatingCompat_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSetRating", "(Landroid/support/v4/media/RatingCompat;)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_onSkipToNext;
 #pragma warning disable 0169
@@ -2092,6 +2650,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_onSkipToQueueItem_J;
+			[Register ("onSkipToQueueItem", "(J)V", "GetOnSkipToQueueItem_JHandler")]
+			public virtual unsafe void OnSkipToQueueItem (long id)
+			{
+				if (id_onSkipToQueueItem_J == IntPtr.Zero)
+					id_onSkipToQueueItem_J = JNIEnv.GetMethodID (class_ref, "onSkipToQueueItem", "(J)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (id);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_onSkipToQueueItem_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSkipToQueueItem", "(J)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_onStop;
 #pragma warning disable 0169
@@ -2709,6 +3282,25 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_adjustVolume_IILjava_lang_String_;
+			[Register ("adjustVolume", "(IILjava/lang/String;)V", "GetAdjustVolume_IILjava_lang_String_Handler")]
+			public override unsafe void AdjustVolume (int direction, int flags, string packageName)
+			{
+				if (id_adjustVolume_IILjava_lang_String_ == IntPtr.Zero)
+					id_adjustVolume_IILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "adjustVolume", "(IILjava/lang/String;)V");
+				IntPtr native_packageName = JNIEnv.NewString (packageName);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (direction);
+					__args [1] = new JValue (flags);
+					__args [2] = new JValue (native_packageName);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_adjustVolume_IILjava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "adjustVolume", "(IILjava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_packageName);
+				}
+			}
 
 			static Delegate cb_fastForward;
 #pragma warning disable 0169
@@ -2893,6 +3485,24 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_playFromMediaId_Ljava_lang_String_Landroid_os_Bundle_;
+			[Register ("playFromMediaId", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetPlayFromMediaId_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+			public override unsafe void PlayFromMediaId (string mediaId, global::Android.OS.Bundle extras)
+			{
+				if (id_playFromMediaId_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_playFromMediaId_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "playFromMediaId", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_mediaId = JNIEnv.NewString (mediaId);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_mediaId);
+					__args [1] = new JValue (extras);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_playFromMediaId_Ljava_lang_String_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playFromMediaId", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_mediaId);
+				}
+			}
 
 			static Delegate cb_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -2917,6 +3527,24 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_;
+			[Register ("playFromSearch", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetPlayFromSearch_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+			public override unsafe void PlayFromSearch (string query, global::Android.OS.Bundle extras)
+			{
+				if (id_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "playFromSearch", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_query = JNIEnv.NewString (query);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_query);
+					__args [1] = new JValue (extras);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_playFromSearch_Ljava_lang_String_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "playFromSearch", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_query);
+				}
+			}
 
 			static Delegate cb_previous;
 #pragma warning disable 0169
@@ -2978,6 +3606,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_rate_Landroid_support_v4_media_RatingCompat_;
+			[Register ("rate", "(Landroid/support/v4/media/RatingCompat;)V", "GetRate_Landroid_support_v4_media_RatingCompat_Handler")]
+			public override unsafe void Rate (global::Android.Support.V4.Media.RatingCompat rating)
+			{
+				if (id_rate_Landroid_support_v4_media_RatingCompat_ == IntPtr.Zero)
+					id_rate_Landroid_support_v4_media_RatingCompat_ = JNIEnv.GetMethodID (class_ref, "rate", "(Landroid/support/v4/media/RatingCompat;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (rating);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_rate_Landroid_support_v4_media_RatingCompat_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "rate", "(Landroid/support/v4/media/RatingCompat;)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_;
 #pragma warning disable 0169
@@ -3002,6 +3645,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_;
+			[Register ("registerCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V", "GetRegisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_Handler")]
+			public override unsafe void RegisterCallbackListener (global::Android.Support.V4.Media.Session.IMediaControllerCallback cb)
+			{
+				if (id_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_ == IntPtr.Zero)
+					id_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_ = JNIEnv.GetMethodID (class_ref, "registerCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (cb);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_registerCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_rewind;
 #pragma warning disable 0169
@@ -3062,6 +3720,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_seekTo_J;
+			[Register ("seekTo", "(J)V", "GetSeekTo_JHandler")]
+			public override unsafe void SeekTo (long pos)
+			{
+				if (id_seekTo_J == IntPtr.Zero)
+					id_seekTo_J = JNIEnv.GetMethodID (class_ref, "seekTo", "(J)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (pos);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_seekTo_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "seekTo", "(J)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -3086,6 +3759,24 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_;
+			[Register ("sendCustomAction", "(Ljava/lang/String;Landroid/os/Bundle;)V", "GetSendCustomAction_Ljava_lang_String_Landroid_os_Bundle_Handler")]
+			public override unsafe void SendCustomAction (string action, global::Android.OS.Bundle args)
+			{
+				if (id_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "sendCustomAction", "(Ljava/lang/String;Landroid/os/Bundle;)V");
+				IntPtr native_action = JNIEnv.NewString (action);
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (native_action);
+					__args [1] = new JValue (args);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_sendCustomAction_Ljava_lang_String_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendCustomAction", "(Ljava/lang/String;Landroid/os/Bundle;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_action);
+				}
+			}
 
 			static Delegate cb_sendMediaButton_Landroid_view_KeyEvent_;
 #pragma warning disable 0169
@@ -3110,6 +3801,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_sendMediaButton_Landroid_view_KeyEvent_;
+			[Register ("sendMediaButton", "(Landroid/view/KeyEvent;)Z", "GetSendMediaButton_Landroid_view_KeyEvent_Handler")]
+			public override unsafe bool SendMediaButton (global::Android.Views.KeyEvent mediaButton)
+			{
+				if (id_sendMediaButton_Landroid_view_KeyEvent_ == IntPtr.Zero)
+					id_sendMediaButton_Landroid_view_KeyEvent_ = JNIEnv.GetMethodID (class_ref, "sendMediaButton", "(Landroid/view/KeyEvent;)Z");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (mediaButton);
+					if (((object) this).GetType () == ThresholdType)
+						return JNIEnv.CallBooleanMethod  (Handle, id_sendMediaButton_Landroid_view_KeyEvent_, __args);
+					else
+						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "sendMediaButton", "(Landroid/view/KeyEvent;)Z"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_setVolumeTo_IILjava_lang_String_;
 #pragma warning disable 0169
@@ -3133,6 +3839,25 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_setVolumeTo_IILjava_lang_String_;
+			[Register ("setVolumeTo", "(IILjava/lang/String;)V", "GetSetVolumeTo_IILjava_lang_String_Handler")]
+			public override unsafe void SetVolumeTo (int value, int flags, string packageName)
+			{
+				if (id_setVolumeTo_IILjava_lang_String_ == IntPtr.Zero)
+					id_setVolumeTo_IILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setVolumeTo", "(IILjava/lang/String;)V");
+				IntPtr native_packageName = JNIEnv.NewString (packageName);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (value);
+					__args [1] = new JValue (flags);
+					__args [2] = new JValue (native_packageName);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_setVolumeTo_IILjava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setVolumeTo", "(IILjava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_packageName);
+				}
+			}
 
 			static Delegate cb_skipToQueueItem_J;
 #pragma warning disable 0169
@@ -3155,6 +3880,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_skipToQueueItem_J;
+			[Register ("skipToQueueItem", "(J)V", "GetSkipToQueueItem_JHandler")]
+			public override unsafe void SkipToQueueItem (long id)
+			{
+				if (id_skipToQueueItem_J == IntPtr.Zero)
+					id_skipToQueueItem_J = JNIEnv.GetMethodID (class_ref, "skipToQueueItem", "(J)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (id);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_skipToQueueItem_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "skipToQueueItem", "(J)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_stop;
 #pragma warning disable 0169
@@ -3218,6 +3958,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_unregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_;
+			[Register ("unregisterCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V", "GetUnregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_Handler")]
+			public override unsafe void UnregisterCallbackListener (global::Android.Support.V4.Media.Session.IMediaControllerCallback cb)
+			{
+				if (id_unregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_ == IntPtr.Zero)
+					id_unregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_ = JNIEnv.GetMethodID (class_ref, "unregisterCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (cb);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_unregisterCallbackListener_Landroid_support_v4_media_session_IMediaControllerCallback_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "unregisterCallbackListener", "(Landroid/support/v4/media/session/IMediaControllerCallback;)V"), __args);
+				} finally {
+				}
+			}
 
 		}
 
@@ -3254,6 +4009,36 @@ namespace Android.Support.V4.Media.Session {
 			/// </summary>
 			protected MessageHandler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+			static IntPtr id_ctor_Landroid_support_v4_media_session_MediaSessionCompat_Landroid_os_Looper_;
+			[Register (".ctor", "(Landroid/support/v4/media/session/MediaSessionCompat;Landroid/os/Looper;)V", "")]
+			public unsafe MessageHandler (global::Android.Support.V4.Media.Session.MediaSessionCompat session, global::Android.OS.Looper looper)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (session);
+					__args [1] = new JValue (looper);
+					if (((object) this).GetType () != typeof (MessageHandler)) {
+						SetHandle (
+								global::Android.Runtime.JNIEnv.StartCreateInstance (((object) this).GetType (), "(Landroid/support/v4/media/session/MediaSessionCompat;Landroid/os/Looper;)V", __args),
+								JniHandleOwnership.TransferLocalRef);
+						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/support/v4/media/session/MediaSessionCompat;Landroid/os/Looper;)V", __args);
+						return;
+					}
+
+					if (id_ctor_Landroid_support_v4_media_session_MediaSessionCompat_Landroid_os_Looper_ == IntPtr.Zero)
+						id_ctor_Landroid_support_v4_media_session_MediaSessionCompat_Landroid_os_Looper_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v4/media/session/MediaSessionCompat;Landroid/os/Looper;)V");
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v4_media_session_MediaSessionCompat_Landroid_os_Looper_, __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v4_media_session_MediaSessionCompat_Landroid_os_Looper_, __args);
+				} finally {
+				}
+			}
+
 			static Delegate cb_post_I;
 #pragma warning disable 0169
 			static Delegate GetPost_IHandler ()
@@ -3274,6 +4059,21 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_post_I;
+			[Register ("post", "(I)V", "GetPost_IHandler")]
+			public virtual unsafe void Post (int what)
+			{
+				if (id_post_I == IntPtr.Zero)
+					id_post_I = JNIEnv.GetMethodID (class_ref, "post", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (what);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_post_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "post", "(I)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_post_ILjava_lang_Object_;
 #pragma warning disable 0169
@@ -3297,6 +4097,22 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_post_ILjava_lang_Object_;
+			[Register ("post", "(ILjava/lang/Object;)V", "GetPost_ILjava_lang_Object_Handler")]
+			public virtual unsafe void Post (int what, global::Java.Lang.Object obj)
+			{
+				if (id_post_ILjava_lang_Object_ == IntPtr.Zero)
+					id_post_ILjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "post", "(ILjava/lang/Object;)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (what);
+					__args [1] = new JValue (obj);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_post_ILjava_lang_Object_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "post", "(ILjava/lang/Object;)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_post_ILjava_lang_Object_Landroid_os_Bundle_;
 #pragma warning disable 0169
@@ -3321,6 +4137,23 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_post_ILjava_lang_Object_Landroid_os_Bundle_;
+			[Register ("post", "(ILjava/lang/Object;Landroid/os/Bundle;)V", "GetPost_ILjava_lang_Object_Landroid_os_Bundle_Handler")]
+			public virtual unsafe void Post (int what, global::Java.Lang.Object obj, global::Android.OS.Bundle data)
+			{
+				if (id_post_ILjava_lang_Object_Landroid_os_Bundle_ == IntPtr.Zero)
+					id_post_ILjava_lang_Object_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "post", "(ILjava/lang/Object;Landroid/os/Bundle;)V");
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (what);
+					__args [1] = new JValue (obj);
+					__args [2] = new JValue (data);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_post_ILjava_lang_Object_Landroid_os_Bundle_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "post", "(ILjava/lang/Object;Landroid/os/Bundle;)V"), __args);
+				} finally {
+				}
+			}
 
 			static Delegate cb_post_ILjava_lang_Object_I;
 #pragma warning disable 0169
@@ -3344,6 +4177,23 @@ namespace Android.Support.V4.Media.Session {
 #pragma warning restore 0169
 
 			static IntPtr id_post_ILjava_lang_Object_I;
+			[Register ("post", "(ILjava/lang/Object;I)V", "GetPost_ILjava_lang_Object_IHandler")]
+			public virtual unsafe void Post (int what, global::Java.Lang.Object obj, int arg1)
+			{
+				if (id_post_ILjava_lang_Object_I == IntPtr.Zero)
+					id_post_ILjava_lang_Object_I = JNIEnv.GetMethodID (class_ref, "post", "(ILjava/lang/Object;I)V");
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (what);
+					__args [1] = new JValue (obj);
+					__args [2] = new JValue (arg1);
+					if (((object) this).GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod  (Handle, id_post_ILjava_lang_Object_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "post", "(ILjava/lang/Object;I)V"), __args);
+				} finally {
+				}
+			}
 		}
 		
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v4.media.session']/class[@name='MediaSessionCompat.QueueItem']"
@@ -3404,6 +4254,26 @@ namespace Android.Support.V4.Media.Session {
 			internal QueueItem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor_Landroid_support_v4_media_MediaDescriptionCompat_J;
+			[Register (".ctor", "(Landroid/support/v4/media/MediaDescriptionCompat;J)V", "")]
+			public unsafe QueueItem (global::Android.Support.V4.Media.MediaDescriptionCompat description, long id)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (description);
+					__args [1] = new JValue (id);
+					if (id_ctor_Landroid_support_v4_media_MediaDescriptionCompat_J == IntPtr.Zero)
+						id_ctor_Landroid_support_v4_media_MediaDescriptionCompat_J = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/support/v4/media/MediaDescriptionCompat;J)V");
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_support_v4_media_MediaDescriptionCompat_J, __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_support_v4_media_MediaDescriptionCompat_J, __args);
+				} finally {
+				}
+			}
 			static IntPtr id_getDescription;
 			/// <summary>
 			/// The class is sealed, so no managed subclass can override anything and a plain
@@ -3474,7 +4344,32 @@ namespace Android.Support.V4.Media.Session {
 			}
 
 			static IntPtr id_obtain_Ljava_lang_Object_;
+			[Register ("obtain", "(Ljava/lang/Object;)Landroid/support/v4/media/session/MediaSessionCompat$QueueItem;", "")]
+			public static unsafe global::Android.Support.V4.Media.Session.MediaSessionCompat.QueueItem Obtain (global::Java.Lang.Object queueItem)
+			{
+				if (id_obtain_Ljava_lang_Object_ == IntPtr.Zero)
+					id_obtain_Ljava_lang_Object_ = JNIEnv.GetStaticMethodID (class_ref, "obtain", "(Ljava/lang/Object;)Landroid/support/v4/media/session/MediaSessionCompat$QueueItem;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (queueItem);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.Session.MediaSessionCompat.QueueItem> (JNIEnv.CallStaticObjectMethod  (class_ref, id_obtain_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 			static IntPtr id_writeToParcel_Landroid_os_Parcel_I;
+			[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "")]
+			public unsafe void WriteToParcel (global::Android.OS.Parcel dest, int flags)
+			{
+				if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
+					id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (dest);
+					__args [1] = new JValue (flags);
+					JNIEnv.CallVoidMethod  (Handle, id_writeToParcel_Landroid_os_Parcel_I, __args);
+				} finally {
+				}
+			}
 		}
 		
 		// Metadata.xml XPath class reference: path="/api/package[@name='android.support.v4.media.session']/class[@name='MediaSessionCompat.ResultReceiverWrapper']"
@@ -3525,6 +4420,25 @@ namespace Android.Support.V4.Media.Session {
 			internal ResultReceiverWrapper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			static IntPtr id_ctor_Landroid_os_ResultReceiver_;
+			[Register (".ctor", "(Landroid/os/ResultReceiver;)V", "")]
+			public unsafe ResultReceiverWrapper (global::Android.OS.ResultReceiver impl)
+				: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (impl);
+					if (id_ctor_Landroid_os_ResultReceiver_ == IntPtr.Zero)
+						id_ctor_Landroid_os_ResultReceiver_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/os/ResultReceiver;)V");
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_os_ResultReceiver_, __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_os_ResultReceiver_, __args);
+				} finally {
+				}
+			}
 			static IntPtr id_describeContents;
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media.session']/class[@name='MediaSessionCompat.ResultReceiverWrapper']/method[@name='describeContents' and count(parameter)=0]"
 			[Register ("describeContents", "()I", "")]
@@ -3541,6 +4455,19 @@ namespace Android.Support.V4.Media.Session {
 			}
 
 			static IntPtr id_writeToParcel_Landroid_os_Parcel_I;
+			[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "")]
+			public unsafe void WriteToParcel (global::Android.OS.Parcel dest, int flags)
+			{
+				if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
+					id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (dest);
+					__args [1] = new JValue (flags);
+					JNIEnv.CallVoidMethod  (Handle, id_writeToParcel_Landroid_os_Parcel_I, __args);
+				} finally {
+				}
+			}
 
 		}
 		
@@ -3606,6 +4533,18 @@ namespace Android.Support.V4.Media.Session {
 			}
 
 			static IntPtr id_fromToken_Ljava_lang_Object_;
+			[Register ("fromToken", "(Ljava/lang/Object;)Landroid/support/v4/media/session/MediaSessionCompat$Token;", "")]
+			public static unsafe global::Android.Support.V4.Media.Session.MediaSessionCompat.Token FromToken (global::Java.Lang.Object token)
+			{
+				if (id_fromToken_Ljava_lang_Object_ == IntPtr.Zero)
+					id_fromToken_Ljava_lang_Object_ = JNIEnv.GetStaticMethodID (class_ref, "fromToken", "(Ljava/lang/Object;)Landroid/support/v4/media/session/MediaSessionCompat$Token;");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (token);
+					return global::Java.Lang.Object.GetObject<global::Android.Support.V4.Media.Session.MediaSessionCompat.Token> (JNIEnv.CallStaticObjectMethod  (class_ref, id_fromToken_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
 			static IntPtr id_getToken;
 			// Metadata.xml XPath method reference: path="/api/package[@name='android.support.v4.media.session']/class[@name='MediaSessionCompat.Token']/method[@name='getToken' and count(parameter)=0]"
 			[Register ("getToken", "()Ljava/lang/Object;", "")]
@@ -3622,6 +4561,19 @@ namespace Android.Support.V4.Media.Session {
 			}
 
 			static IntPtr id_writeToParcel_Landroid_os_Parcel_I;
+			[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "")]
+			public unsafe void WriteToParcel (global::Android.OS.Parcel dest, int flags)
+			{
+				if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
+					id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
+				try {
+					JValue* __args = stackalloc JValue [2];
+					__args [0] = new JValue (dest);
+					__args [1] = new JValue (flags);
+					JNIEnv.CallVoidMethod  (Handle, id_writeToParcel_Landroid_os_Parcel_I, __args);
+				} finally {
+				}
+			}
 
 		}
 	}

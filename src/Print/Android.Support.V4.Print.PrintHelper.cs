@@ -162,6 +162,15 @@ namespace Android.Support.V4.Print {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setColorMode", "(I)V", "GetSetColorMode_IHandler")]
+			set {
+				if (id_setColorMode_I == IntPtr.Zero)
+					id_setColorMode_I = JNIEnv.GetMethodID (class_ref, "setColorMode", "(I)V");
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setColorMode_I, new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_setColorMode_I;
@@ -182,6 +191,15 @@ namespace Android.Support.V4.Print {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.Register ("setOrientation", "(I)V", "GetSetOrientation_IHandler")]
+			set {
+				if (id_setOrientation_I == IntPtr.Zero)
+					id_setOrientation_I = JNIEnv.GetMethodID (class_ref, "setOrientation", "(I)V");
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setOrientation_I, new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_setOrientation_I;
@@ -199,6 +217,15 @@ namespace Android.Support.V4.Print {
 					id_getScaleMode = JNIEnv.GetMethodID (class_ref, "getScaleMode", "()I");
 				try {
 					return JNIEnv.CallIntMethod (Handle, id_getScaleMode);
+				} finally {
+				}
+			}
+			[global::Android.Runtime.Register ("setScaleMode", "(I)V", "GetSetScaleMode_IHandler")]
+			set {
+				if (id_setScaleMode_I == IntPtr.Zero)
+					id_setScaleMode_I = JNIEnv.GetMethodID (class_ref, "setScaleMode", "(I)V");
+				try {
+					JNIEnv.CallVoidMethod (Handle, id_setScaleMode_I, new JValue (value));
 				} finally {
 				}
 			}
@@ -562,6 +589,11 @@ namespace Android.Support.V4.Print {
 						id_getColorMode = JNIEnv.GetMethodID (class_ref, "getColorMode", "()I");
 					return JNIEnv.CallIntMethod (Handle, id_getColorMode);
 				}
+				set {
+					if (id_setColorMode_I == IntPtr.Zero)
+						id_setColorMode_I = JNIEnv.GetMethodID (class_ref, "setColorMode", "(I)V");
+					JNIEnv.CallVoidMethod (Handle, id_setColorMode_I, new JValue (value));
+				}
 			}
 
 			IntPtr id_getOrientation;
@@ -614,6 +646,11 @@ namespace Android.Support.V4.Print {
 					if (id_getOrientation == IntPtr.Zero)
 						id_getOrientation = JNIEnv.GetMethodID (class_ref, "getOrientation", "()I");
 					return JNIEnv.CallIntMethod (Handle, id_getOrientation);
+				}
+				set {
+					if (id_setOrientation_I == IntPtr.Zero)
+						id_setOrientation_I = JNIEnv.GetMethodID (class_ref, "setOrientation", "(I)V");
+					JNIEnv.CallVoidMethod (Handle, id_setOrientation_I, new JValue (value));
 				}
 			}
 
@@ -668,9 +705,29 @@ namespace Android.Support.V4.Print {
 						id_getScaleMode = JNIEnv.GetMethodID (class_ref, "getScaleMode", "()I");
 					return JNIEnv.CallIntMethod (Handle, id_getScaleMode);
 				}
+				set {
+					if (id_setScaleMode_I == IntPtr.Zero)
+						id_setScaleMode_I = JNIEnv.GetMethodID (class_ref, "setScaleMode", "(I)V");
+					JNIEnv.CallVoidMethod (Handle, id_setScaleMode_I, new JValue (value));
+				}
 			}
 
 			IntPtr id_printBitmap_Ljava_lang_String_Landroid_graphics_Bitmap_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_;
+			public unsafe void PrintBitmap (string p0, global::Android.Graphics.Bitmap p1, global::Android.Support.V4.Print.PrintHelper.IOnPrintFinishCallback p2)
+			{
+				if (id_printBitmap_Ljava_lang_String_Landroid_graphics_Bitmap_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_ == IntPtr.Zero)
+					id_printBitmap_Ljava_lang_String_Landroid_graphics_Bitmap_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_ = JNIEnv.GetMethodID (class_ref, "printBitmap", "(Ljava/lang/String;Landroid/graphics/Bitmap;Landroid/support/v4/print/PrintHelper$OnPrintFinishCallback;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+					JNIEnv.CallVoidMethod  (Handle, id_printBitmap_Ljava_lang_String_Landroid_graphics_Bitmap_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 			static Delegate cb_printBitmap_Ljava_lang_String_Landroid_graphics_Bitmap_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_;
 #pragma warning disable 0169
 			/// <summary>
@@ -704,6 +761,21 @@ namespace Android.Support.V4.Print {
 #pragma warning restore 0169
 
 			IntPtr id_printBitmap_Ljava_lang_String_Landroid_net_Uri_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_;
+			public unsafe void PrintBitmap (string p0, global::Android.Net.Uri p1, global::Android.Support.V4.Print.PrintHelper.IOnPrintFinishCallback p2)
+			{
+				if (id_printBitmap_Ljava_lang_String_Landroid_net_Uri_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_ == IntPtr.Zero)
+					id_printBitmap_Ljava_lang_String_Landroid_net_Uri_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_ = JNIEnv.GetMethodID (class_ref, "printBitmap", "(Ljava/lang/String;Landroid/net/Uri;Landroid/support/v4/print/PrintHelper$OnPrintFinishCallback;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+					JNIEnv.CallVoidMethod  (Handle, id_printBitmap_Ljava_lang_String_Landroid_net_Uri_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 			static Delegate cb_printBitmap_Ljava_lang_String_Landroid_net_Uri_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_;
 #pragma warning disable 0169
 			/// <summary>
@@ -843,6 +915,15 @@ namespace Android.Support.V4.Print {
 					} finally {
 					}
 				}
+				[global::Android.Runtime.Register ("setColorMode", "(I)V", "GetSetColorMode_IHandler")]
+				set {
+					if (id_setColorMode_I == IntPtr.Zero)
+						id_setColorMode_I = JNIEnv.GetMethodID (class_ref, "setColorMode", "(I)V");
+					try {
+						JNIEnv.CallVoidMethod (Handle, id_setColorMode_I, new JValue (value));
+					} finally {
+					}
+				}
 			}
 
 			static IntPtr id_setColorMode_I;
@@ -859,6 +940,15 @@ namespace Android.Support.V4.Print {
 						id_getOrientation = JNIEnv.GetMethodID (class_ref, "getOrientation", "()I");
 					try {
 						return JNIEnv.CallIntMethod (Handle, id_getOrientation);
+					} finally {
+					}
+				}
+				[global::Android.Runtime.Register ("setOrientation", "(I)V", "GetSetOrientation_IHandler")]
+				set {
+					if (id_setOrientation_I == IntPtr.Zero)
+						id_setOrientation_I = JNIEnv.GetMethodID (class_ref, "setOrientation", "(I)V");
+					try {
+						JNIEnv.CallVoidMethod (Handle, id_setOrientation_I, new JValue (value));
 					} finally {
 					}
 				}
@@ -881,13 +971,54 @@ namespace Android.Support.V4.Print {
 					} finally {
 					}
 				}
+				[global::Android.Runtime.Register ("setScaleMode", "(I)V", "GetSetScaleMode_IHandler")]
+				set {
+					if (id_setScaleMode_I == IntPtr.Zero)
+						id_setScaleMode_I = JNIEnv.GetMethodID (class_ref, "setScaleMode", "(I)V");
+					try {
+						JNIEnv.CallVoidMethod (Handle, id_setScaleMode_I, new JValue (value));
+					} finally {
+					}
+				}
 			}
 
 			static IntPtr id_setScaleMode_I;
 
 			static IntPtr id_printBitmap_Ljava_lang_String_Landroid_graphics_Bitmap_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_;
+			[global::Android.Runtime.Register ("printBitmap", "(Ljava/lang/String;Landroid/graphics/Bitmap;Landroid/support/v4/print/PrintHelper$OnPrintFinishCallback;)V", "GetPrintBitmap_Ljava_lang_String_Landroid_graphics_Bitmap_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_Handler")]
+			public unsafe void PrintBitmap (string p0, global::Android.Graphics.Bitmap p1, global::Android.Support.V4.Print.PrintHelper.IOnPrintFinishCallback p2)
+			{
+				if (id_printBitmap_Ljava_lang_String_Landroid_graphics_Bitmap_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_ == IntPtr.Zero)
+					id_printBitmap_Ljava_lang_String_Landroid_graphics_Bitmap_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_ = JNIEnv.GetMethodID (class_ref, "printBitmap", "(Ljava/lang/String;Landroid/graphics/Bitmap;Landroid/support/v4/print/PrintHelper$OnPrintFinishCallback;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+					JNIEnv.CallVoidMethod  (Handle, id_printBitmap_Ljava_lang_String_Landroid_graphics_Bitmap_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 
 			static IntPtr id_printBitmap_Ljava_lang_String_Landroid_net_Uri_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_;
+			[global::Android.Runtime.Register ("printBitmap", "(Ljava/lang/String;Landroid/net/Uri;Landroid/support/v4/print/PrintHelper$OnPrintFinishCallback;)V", "GetPrintBitmap_Ljava_lang_String_Landroid_net_Uri_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_Handler")]
+			public unsafe void PrintBitmap (string p0, global::Android.Net.Uri p1, global::Android.Support.V4.Print.PrintHelper.IOnPrintFinishCallback p2)
+			{
+				if (id_printBitmap_Ljava_lang_String_Landroid_net_Uri_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_ == IntPtr.Zero)
+					id_printBitmap_Ljava_lang_String_Landroid_net_Uri_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_ = JNIEnv.GetMethodID (class_ref, "printBitmap", "(Ljava/lang/String;Landroid/net/Uri;Landroid/support/v4/print/PrintHelper$OnPrintFinishCallback;)V");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [3];
+					__args [0] = new JValue (native_p0);
+					__args [1] = new JValue (p1);
+					__args [2] = new JValue (p2);
+					JNIEnv.CallVoidMethod  (Handle, id_printBitmap_Ljava_lang_String_Landroid_net_Uri_Landroid_support_v4_print_PrintHelper_OnPrintFinishCallback_, __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 		}
 	}
 }

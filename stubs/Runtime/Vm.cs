@@ -333,6 +333,8 @@ namespace Android.Runtime {
 		/// <summary>Java strings and char sequences reach stand-ins as C# strings when they ask for one.</summary>
 		static object ToStandIn (object value, Type type)
 		{
+			if (value is string s)
+				return type == typeof (string) ? s : new JString (s);
 			if (type == typeof (string))
 				return (value as JString)?.Value;
 			if (value != null && !type.IsInstanceOfType (value))

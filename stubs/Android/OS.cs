@@ -57,7 +57,7 @@ namespace Android.OS {
 	[JavaClass ("android/os/Handler")]
 	internal class JHandler : JObject {
 		internal JLooper Looper;
-		public void init () => Looper = JLooper.getMainLooper ();
+		public new void init () => Looper = JLooper.getMainLooper ();
 		public void init (JLooper looper) => Looper = looper ?? throw new NullReferenceException ("Handler: looper is null");
 		public JMessage obtainMessage (int what, JObject obj) => new JMessage { What = what, Obj = obj, Target = this };
 		/// <summary>The looper runs the message at once, on the calling thread.</summary>

@@ -278,8 +278,19 @@ namespace Android.Runtime {
 			{ 'I', typeof (int) }, { 'J', typeof (long) }, { 'F', typeof (float) }, { 'D', typeof (double) },
 		};
 
-		static bool Fits (string javaType, Type type) =>
-			primitives.TryGetValue (javaType [0], out var p) ? type == p : !type.IsValueType;
+		/// <summary>Whether a stand-in parameter takes the Java type: primitives match exactly,
+		/// a stand-in class takes the Java classes related to it.</summary>
+		static bool Fits (string javaType, Type type)
+		{
+			if (primitives.TryGetValue (javaType [0], out var p))
+				return type == p;
+			if (type.IsValueType)
+				return false;
+			if (javaType [0] != 'L' || type == typeof (string) || !typeof (JObject).IsAssignableFrom (type) || type == typeof (JObject))
+				return true;
+			JClass java = ClassFor (javaType.Substring (1, javaType.Length - 2)), stand_in = ClassFor (type);
+			return java.IsAssignableTo (stand_in) || stand_in.IsAssignableTo (java);
+		}
 
 		static readonly Dictionary<(Type, string, string, bool), MethodInfo> stand_in_cache = new Dictionary<(Type, string, string, bool), MethodInfo> ();
 

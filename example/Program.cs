@@ -19,6 +19,8 @@ class PlayerCallback : MediaSessionCompat.Callback {
 	public override void OnSkipToQueueItem (long id) => Received.Add ("skipToQueueItem " + id);
 	public override void OnPlayFromMediaId (string mediaId, Bundle extras) => Received.Add ("playFromMediaId " + mediaId + " " + extras);
 	public override void OnCustomAction (string action, Bundle extras) => Received.Add ("customAction " + action + " " + extras);
+	public override void OnPlayFromSearch (string query, Bundle extras) => Received.Add ("playFromSearch " + query);
+	public override void OnCommand (string command, Bundle extras, ResultReceiver cb) => Received.Add ("command " + command + " " + extras);
 	public override bool OnMediaButtonEvent (Intent mediaButtonEvent) { Received.Add ("mediaButton " + mediaButtonEvent); return true; }
 }
 
@@ -92,7 +94,9 @@ static class Program {
 		Console.WriteLine ("   session activity: " + stub.LaunchPendingIntent);
 		Console.WriteLine ("   package=" + stub.PackageName + ", tag=" + stub.Tag);
 		Console.WriteLine ("   remote volume: " + stub.VolumeAttributes);
-		Console.WriteLine ("   session events: " + string.Join ("; ", events.Events));
+		stub.UnregisterCallbackListener (events);
+		session.SendSessionEvent ("com.example.player.PLAYING", null);
+		Console.WriteLine ("   session events (the second sent after unregistering): " + string.Join ("; ", events.Events));
 
 		Console.WriteLine ("4. the session's other faces");
 		Console.WriteLine ("   Controller: " + session.Controller);
@@ -108,6 +112,7 @@ static class Program {
 		stub.Rate (new RatingCompat (5, 4.5f));
 		stub.SkipToQueueItem (2);
 		stub.PlayFromMediaId ("track-1", extras);
+		stub.PlayFromSearch ("Miles Davis", null);
 		stub.SendCustomAction ("com.example.player.SHUFFLE", null);
 		Console.WriteLine ("   media button handled: " + stub.SendMediaButton (new KeyEvent (0, 85)));
 		stub.Stop ();
@@ -126,6 +131,7 @@ static class Program {
 		handler.Post (9, new RatingCompat (1, 1f));
 		handler.Post (11, new Java.Lang.String ("track-2"), extras);
 		handler.Post (16, null, 55);
+		handler.Post (17, new Java.Lang.String ("com.example.player.EQUALIZER"), extras);
 		Console.WriteLine ("   received: " + string.Join ("; ", callback.Received) + ", volume: " + stub.VolumeAttributes);
 
 		Console.WriteLine ("7. parcelables");

@@ -18,6 +18,7 @@ public class SessionTests {
 		public override void OnPlayFromMediaId (string mediaId, Bundle extras) => Received.Add ("fromId " + mediaId + " " + extras.GetString ("k"));
 		public override void OnPlayFromSearch (string query, Bundle extras) => Received.Add ("search " + query);
 		public override void OnCustomAction (string action, Bundle extras) => Received.Add ("custom " + action);
+		public override void OnCommand (string command, Bundle extras, ResultReceiver cb) => Received.Add ("command " + command + " " + extras.GetString ("k"));
 		public override bool OnMediaButtonEvent (Intent mediaButtonEvent) { Received.Add ("button"); return base.OnMediaButtonEvent (mediaButtonEvent); }
 	}
 
@@ -160,7 +161,8 @@ public class SessionTests {
 		handler.Post (9, new RatingCompat (1, 1f));
 		handler.Post (11, new Java.Lang.String ("t2"), With ("y"));
 		handler.Post (16, null, 55);
-		Assert.Equal (new[] { "play", "rating Rating:style=1 rating=1", "fromId t2 y" }, callback.Received);
+		handler.Post (17, new Java.Lang.String ("EQUALIZER"), With ("z"));
+		Assert.Equal (new[] { "play", "rating Rating:style=1 rating=1", "fromId t2 y", "command EQUALIZER z" }, callback.Received);
 		Assert.Contains ("volume=55/100", StubOf (session).VolumeAttributes.ToString ());
 	}
 

@@ -253,7 +253,8 @@ namespace Android.Support.V4.Media.Session {
 	/// stand-in's own: 1 play, 2 pause, 3 stop, 4 next, 5 previous, 6 fast forward, 7 rewind,
 	/// 8 seek (obj Long), 9 rate (obj Rating), 10 skip to queue item (obj Long), 11 play from
 	/// media id and 12 from search (obj String, data Bundle), 13 custom action (obj String,
-	/// data Bundle), 14 media button (obj Intent), 15 adjust volume and 16 set volume (arg1).</summary>
+	/// data Bundle), 14 media button (obj Intent), 15 adjust volume and 16 set volume (arg1),
+	/// 17 command (obj String, data Bundle; no result receiver).</summary>
 	[JavaClass ("android/support/v4/media/session/MediaSessionCompat$MediaSessionImplBase$MessageHandler")]
 	internal sealed class JMessageHandler : JHandler {
 		internal JSessionImpl Impl;
@@ -297,6 +298,7 @@ namespace Android.Support.V4.Media.Session {
 			case 12: Call (cb, "onPlayFromSearch", sb, Cast<JString> (msg.Obj), msg.Data); break;
 			case 13: Call (cb, "onCustomAction", sb, Cast<JString> (msg.Obj), msg.Data); break;
 			case 14: Call (cb, "onMediaButtonEvent", "(Landroid/content/Intent;)Z", Cast<JIntent> (msg.Obj)); break;
+			case 17: Call (cb, "onCommand", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/os/ResultReceiver;)V", Cast<JString> (msg.Obj), msg.Data, null); break;
 			}
 		}
 

@@ -106,7 +106,7 @@ namespace Android.Graphics {
 	public sealed class Bitmap : Java.Lang.Object {
 		Bitmap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
-		/// <summary>A blank bitmap with 32-bit ARGB pixels.</summary>
+		/// <summary>A blank bitmap of the given size.</summary>
 		public static Bitmap CreateBitmap (int width, int height)
 			=> Jni.Peer<Bitmap> (Jni.CallStatic ("android/graphics/Bitmap", "createBitmap", "(II)Landroid/graphics/Bitmap;", width, height));
 	}
@@ -114,12 +114,11 @@ namespace Android.Graphics {
 	[JavaClass ("android/graphics/Bitmap", "android/os/Parcelable")]
 	internal sealed class JBitmap : JObject {
 		internal int Width, Height;
-		internal int[] Pixels;
 		public static JBitmap createBitmap (int width, int height)
 		{
 			if (width <= 0 || height <= 0)
 				throw new ArgumentException ("width and height must be > 0");
-			return new JBitmap { Width = width, Height = height, Pixels = new int [width * height] };
+			return new JBitmap { Width = width, Height = height };
 		}
 		public override string toString () => "Bitmap " + Width + "x" + Height;
 	}

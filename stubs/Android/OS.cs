@@ -41,7 +41,6 @@ namespace Android.OS {
 		internal int What, Arg1;
 		internal JObject Obj;
 		internal JBundle Data;
-		internal JHandler Target;
 	}
 
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
@@ -59,9 +58,9 @@ namespace Android.OS {
 		internal JLooper Looper;
 		public new void init () => Looper = JLooper.getMainLooper ();
 		public void init (JLooper looper) => Looper = looper ?? throw new NullReferenceException ("Handler: looper is null");
-		public JMessage obtainMessage (int what, JObject obj) => new JMessage { What = what, Obj = obj, Target = this };
+		public JMessage obtainMessage (int what, JObject obj) => new JMessage { What = what, Obj = obj };
 		/// <summary>The looper runs the message at once, on the calling thread.</summary>
-		public bool sendMessage (JMessage msg) { msg.Target = this; handleMessage (msg); return true; }
+		public bool sendMessage (JMessage msg) { handleMessage (msg); return true; }
 		public virtual void handleMessage (JMessage msg) {}
 	}
 
@@ -83,7 +82,6 @@ namespace Android.OS {
 		Parcel (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		public static Parcel Obtain () => Jni.Peer<Parcel> (Jni.CallStatic ("android/os/Parcel", "obtain", "()Landroid/os/Parcel;"));
 		public void SetDataPosition (int pos) => Jni.Call (this, "setDataPosition", "(I)V", pos);
-		public int DataSize () => (int) Jni.Call (this, "dataSize", "()I");
 	}
 
 	/// <summary>Values written in order and read back in the same order.</summary>
@@ -93,7 +91,6 @@ namespace Android.OS {
 		int position;
 		public static JParcel obtain () => new JParcel ();
 		public void setDataPosition (int pos) => position = pos;
-		public int dataSize () => values.Count;
 		internal void Write (object value) { values.Insert (position++, value); }
 		internal T Read<T> ()
 		{

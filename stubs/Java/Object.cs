@@ -94,12 +94,7 @@ namespace Java.Lang {
 			var ctor = type.GetConstructor (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
 					new [] { typeof (IntPtr), typeof (JniHandleOwnership) }, null)
 				?? throw new MissingMethodException ("no (IntPtr, JniHandleOwnership) constructor on " + type.FullName);
-			try {
-				return (T) ctor.Invoke (new object [] { handle, transfer });
-			} catch (TargetInvocationException e) {
-				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
-			}
+			return (T) ctor.Invoke (BindingFlags.DoNotWrapExceptions, null, new object [] { handle, transfer }, null);
 		}
 
 		static Type WrapperType (JClass c, Type wanted)

@@ -11,10 +11,7 @@ namespace Android.Runtime {
 
 		/// <summary>A virtual Java call on the managed peer's Java object.</summary>
 		internal static object Call (IJavaObject self, string name, string sig, params object[] args)
-		{
-			var target = Vm.Resolve (self.Handle);
-			return Vm.Invoke (target, Vm.Method (target.Class, name, sig, false), ToJava (args), null);
-		}
+			=> JObject.Call (Vm.Resolve (self.Handle), name, sig, ToJava (args));
 
 		internal static object CallStatic (string cls, string name, string sig, params object[] args)
 			=> Vm.Invoke (null, Vm.Method (Vm.ClassFor (cls), name, sig, true), ToJava (args), null);

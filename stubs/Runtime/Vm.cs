@@ -77,7 +77,6 @@ namespace Android.Runtime {
 		static readonly Dictionary<string, Type> stand_ins = typeof (Vm).Assembly.GetTypes ()
 			.Where (t => t.GetCustomAttribute<JavaClassAttribute> () != null)
 			.ToDictionary (t => t.GetCustomAttribute<JavaClassAttribute> ().Name);
-		static readonly List<IntPtr> ids = new List<IntPtr> ();
 		static readonly Dictionary<IntPtr, object> members = new Dictionary<IntPtr, object> ();
 
 		// ---- references ----
@@ -216,8 +215,7 @@ namespace Android.Runtime {
 		static IntPtr NewId (object member)
 		{
 			lock (Lock) {
-				var id = new IntPtr (0x10000 + ids.Count * 8 + 8);
-				ids.Add (id);
+				var id = new IntPtr (0x10000 + members.Count * 8 + 8);
 				members [id] = member;
 				return id;
 			}
@@ -331,14 +329,7 @@ namespace Android.Runtime {
 			var call = new object [args.Length];
 			for (int i = 0; i < args.Length; i++)
 				call [i] = ToStandIn (args [i], pars [i].ParameterType);
-			object result;
-			try {
-				result = mi.Invoke (m.Static ? null : target, call);
-			} catch (TargetInvocationException e) {
-				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
-			}
-			return FromStandIn (result, m.Return);
+			return FromStandIn (mi.Invoke (m.Static ? null : target, BindingFlags.DoNotWrapExceptions, null, call, null), m.Return);
 		}
 
 		/// <summary>Java strings and char sequences reach stand-ins as C# strings when they ask for one.</summary>

@@ -91,7 +91,14 @@ namespace Android.OS {
 		int position;
 		public static JParcel obtain () => new JParcel ();
 		public void setDataPosition (int pos) => position = pos;
-		internal void Write (object value) { values.Insert (position++, value); }
+		/// <summary>Writes at the data position, over what stands there, as a Java parcel does.</summary>
+		internal void Write (object value)
+		{
+			if (position < values.Count)
+				values [position++] = value;
+			else
+				values.Insert (position++, value);
+		}
 		internal T Read<T> ()
 		{
 			if (position >= values.Count)

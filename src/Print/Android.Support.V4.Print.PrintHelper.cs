@@ -24,7 +24,7 @@ namespace Android.Support.V4.Print {
 		/// other meanings, so compare each property only with its own group.
 		/// </summary>
 		[global::Android.Runtime.Register ("COLOR_MODE_COLOR")]
-		public const int ColorModeColor = (int) 2;
+		public const int ColorModeColor = 2;
 
 
 		/// <summary>
@@ -32,7 +32,7 @@ namespace Android.Support.V4.Print {
 		/// read from ColorMode, since 1 also stands for landscape and fit below.
 		/// </summary>
 		[global::Android.Runtime.Register ("COLOR_MODE_MONOCHROME")]
-		public const int ColorModeMonochrome = (int) 1;
+		public const int ColorModeMonochrome = 1;
 
 
 		/// <summary>
@@ -40,21 +40,21 @@ namespace Android.Support.V4.Print {
 		/// it only has this meaning when compared with Orientation.
 		/// </summary>
 		[global::Android.Runtime.Register ("ORIENTATION_LANDSCAPE")]
-		public const int OrientationLandscape = (int) 1;
+		public const int OrientationLandscape = 1;
 
 
 		/// <summary>
 		/// Value 2 for Orientation, the other half of the pair with OrientationLandscape.
 		/// </summary>
 		[global::Android.Runtime.Register ("ORIENTATION_PORTRAIT")]
-		public const int OrientationPortrait = (int) 2;
+		public const int OrientationPortrait = 2;
 
 
 		/// <summary>
 		/// Value 2 for ScaleMode, paired with ScaleModeFit.
 		/// </summary>
 		[global::Android.Runtime.Register ("SCALE_MODE_FILL")]
-		public const int ScaleModeFill = (int) 2;
+		public const int ScaleModeFill = 2;
 
 
 		/// <summary>
@@ -62,7 +62,7 @@ namespace Android.Support.V4.Print {
 		/// for that property.
 		/// </summary>
 		[global::Android.Runtime.Register ("SCALE_MODE_FIT")]
-		public const int ScaleModeFit = (int) 1;
+		public const int ScaleModeFit = 1;
 		/// <summary>
 		/// Storage for the Java class reference; class_ref passes it by ref to FindClass so the
 		/// result of the lookup is kept here for later calls instead of being searched for again.

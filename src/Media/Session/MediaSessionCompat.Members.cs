@@ -1072,12 +1072,12 @@ namespace Android.Support.V4.Media.Session {
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.media.session']/class[@name='MediaSessionCompat']/field[@name='FLAG_HANDLES_MEDIA_BUTTONS']"
 		[Register ("FLAG_HANDLES_MEDIA_BUTTONS")]
-		public const int FlagHandlesMediaButtons = (int) 1;
+		public const int FlagHandlesMediaButtons = 1;
 
 		
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.media.session']/class[@name='MediaSessionCompat']/field[@name='FLAG_HANDLES_TRANSPORT_CONTROLS']"
 		[Register ("FLAG_HANDLES_TRANSPORT_CONTROLS")]
-		public const int FlagHandlesTransportControls = (int) 2;
+		public const int FlagHandlesTransportControls = 2;
 
 		
 		// Metadata.xml XPath interface reference: path="/api/package[@name='android.support.v4.media.session']/class[@name='MediaSessionCompat']/interface[@name='MediaSessionImpl']"

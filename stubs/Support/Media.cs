@@ -276,7 +276,7 @@ namespace Android.Support.V4.Media.Session {
 		public override void handleMessage (JMessage msg)
 		{
 			var cb = Impl.Callback;
-			const string sb = "(Ljava/lang/String;Landroid/os/Bundle;)V";
+			const string stringAndBundle = "(Ljava/lang/String;Landroid/os/Bundle;)V";
 			switch (msg.What) {
 			case 15: Impl.Stub.AdjustVolume (msg.Arg1); return;
 			case 16: Impl.Stub.SetVolume (msg.Arg1); return;
@@ -294,9 +294,9 @@ namespace Android.Support.V4.Media.Session {
 			case 8: Call (cb, "onSeekTo", "(J)V", Long (msg.Obj)); break;
 			case 9: Call (cb, "onSetRating", "(Landroid/support/v4/media/RatingCompat;)V", Cast<JRating> (msg.Obj)); break;
 			case 10: Call (cb, "onSkipToQueueItem", "(J)V", Long (msg.Obj)); break;
-			case 11: Call (cb, "onPlayFromMediaId", sb, Cast<JString> (msg.Obj), msg.Data); break;
-			case 12: Call (cb, "onPlayFromSearch", sb, Cast<JString> (msg.Obj), msg.Data); break;
-			case 13: Call (cb, "onCustomAction", sb, Cast<JString> (msg.Obj), msg.Data); break;
+			case 11: Call (cb, "onPlayFromMediaId", stringAndBundle, Cast<JString> (msg.Obj), msg.Data); break;
+			case 12: Call (cb, "onPlayFromSearch", stringAndBundle, Cast<JString> (msg.Obj), msg.Data); break;
+			case 13: Call (cb, "onCustomAction", stringAndBundle, Cast<JString> (msg.Obj), msg.Data); break;
 			case 14: Call (cb, "onMediaButtonEvent", "(Landroid/content/Intent;)Z", Cast<JIntent> (msg.Obj)); break;
 			case 17: Call (cb, "onCommand", "(Ljava/lang/String;Landroid/os/Bundle;Landroid/os/ResultReceiver;)V", Cast<JString> (msg.Obj), msg.Data, null); break;
 			}
